@@ -1,4 +1,4 @@
-// Start: plays the Unity engine's part for one shop row.
+// Plays the Unity engine's part for one shop row.
 using System;
 using System.Reflection;
 using UnityEngine.UI;
